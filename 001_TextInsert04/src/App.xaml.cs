@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace TextInsert04
+{
+    public partial class App : Application
+    {
+    }
+}
