@@ -18,8 +18,8 @@ namespace TextInsert04
         }
         private void btn0_Click(object sender, RoutedEventArgs e)
         {
-             var brush = new BrushConverter();
-             btn0.Background = brush.ConvertFrom("#FFE21C1C") as Brush;
+             var bc = new BrushConverter();
+             btn0.Background = bc.ConvertFrom("#FFE21C1C") as Brush;
              // The path assumes macrodir has no trailing separator.
              Hm.Macro.Exec.File(macrodir + @"\TextInsert00.mac");
         }
